@@ -24,7 +24,7 @@ namespace Shittim_Notifier
                 .AddText(args[0])
                 .AddText(args[1])
                 .AddAttributionText(args[2])
-                .Show((Windows.UI.Notifications.ToastNotification toast) =>
+                .Show(toast =>
                 {
                     // Expiration is ten minutes after the callback runs, before the toast is
                     // shown.
