@@ -11,7 +11,6 @@ namespace Shittim_Notifier
         /// </summary>
         public static void Main(string[] args)
         {
-            // Check if args is null or has fewer than 4 elements
             if (args == null || args.Length < 4)
             {
                 return;
